@@ -1,0 +1,5 @@
+public class BoardManager
+{
+	public static BoardManager instance = new BoardManager ();
+	public string activeBoardTag;
+}

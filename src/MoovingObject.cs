@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class MoovingObject : MonoBehaviour
+{
+	public string activeLayer;
+	public AudioClip activeSound;
+}
