@@ -1,4 +1,4 @@
-// The start: does the engine's part.
+// Does the engine's part: creates the objects and delivers the touches.
 using UnityEngine;
 
 BoardManager.instance.activeBoardTag = "1";
